@@ -62,6 +62,12 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Properties
             }
         }
 
+        internal static string OfflineSync {
+            get {
+                return ResourceManager.GetString("OfflineSync", resourceCulture);
+            }
+        }
+
         internal static global::System.Drawing.Bitmap play {
             get {
                 object obj = ResourceManager.GetObject("play", resourceCulture);

@@ -16,7 +16,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
 
         public CtrlLog()
         {
-            var winDirLogLocation = new WindowsInstaller().GetWindowsServicePath("<service-name>");
+            var winDirLogLocation = new WindowsInstaller().GetWindowsServicePath("离线服-数据同步服务");
             fileDefLogPath = Path.GetFullPath(Path.Combine(winDirLogLocation, "Sync\\Server", "log"));
 
             if (!Directory.Exists(fileDefLogPath))

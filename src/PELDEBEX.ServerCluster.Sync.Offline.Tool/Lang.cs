@@ -1,0 +1,19 @@
+namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
+{
+    /// <summary>
+    /// The messages the pages show.
+    /// </summary>
+    public static class Lang
+    {
+        public static class All
+        {
+            public const string ProgramContentLoadFail = "Failed to load config page!";
+            public const string MessageBoxError = "Load Failed";
+            public const string TPath1ConnectionVerifySuccess = "Authentication successful!";
+            public const string TPath1ConnectionVerifyFail = "Failed to authenticate username and password!";
+            public const string DestServerTcpPortMustBeNumber = "The server sync port must be a number!";
+            public const string BtnSaveFinish2 = "Saved!";
+            public const string BtnSaveFailed = "Failed to save!";
+        }
+    }
+}
