@@ -18,7 +18,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
         public void Start_OpensOnLogsConnectsAndWritesDefaultConfig()
         {
             Assert.Equal("Offline Product Data Sync", _tool.Ui(() => _tool.Form.Text));
-            Assert.True(_tool.Ui(() => _tool.Find<Control>("pnlPage").Controls[0] is CtrlLog));
+            Assert.IsType<CtrlLog>(_tool.StartPage);
             Assert.True(_tool.Ui(() => _tool.Find<Control>("cbtSetting").Enabled && _tool.Find<Control>("cbtSchedule").Enabled));
 
             var config = XmlDataClass.FromXmlFile<OfflineSyncConfig>(Path.Combine(_tool.ServiceFolder, "OfflineSync.xml"));

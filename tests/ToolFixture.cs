@@ -38,11 +38,15 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
             WaitFor(() => Application.OpenForms.OfType<FrmMain>().Any(), false);
             Form = Application.OpenForms.OfType<FrmMain>().First();
             WaitFor(() => Find<Control>("cbtStatus").Enabled);
+            StartPage = Ui(() => Find<Control>("pnlPage").Controls[0]);
         }
 
         public string ServiceFolder { get; }
 
         public FrmMain Form { get; }
+
+        /// <summary>The page the window opened on.</summary>
+        public Control StartPage { get; }
 
         public static Process StartService()
         {

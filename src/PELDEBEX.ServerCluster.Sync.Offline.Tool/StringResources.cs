@@ -35,7 +35,7 @@ namespace StringResources
             [1364] = "InfoFlo Sync Password:",
             [1412] = "TxtPassword",
             [1442] = "LblSyncUserLicenseTable",
-            [1492] = "InfoFlo Sync User License Table:",
+            [1492] = "InfoFlo Sync User Licenses:",
             [1540] = "ChkSyncUserLicenseTable",
             [1576] = "TableLayoutMain",
             [1616] = "CtrlConfig",

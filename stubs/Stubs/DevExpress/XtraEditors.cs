@@ -139,6 +139,10 @@ namespace DevExpress.XtraEditors
             get => AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None;
             set => AutoSize = value != LabelAutoSizeMode.None;
         }
+
+        /// <summary>A fixed size keeps at least one line of text: mono draws no line that does not fit whole.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) =>
+            base.SetBoundsCore(x, y, width, Math.Max(height, FontHeight + 2), specified);
     }
 
     public class SimpleButton : Button
@@ -251,7 +255,11 @@ namespace DevExpress.XtraEditors
 
     public class HyperLinkEdit : LinkLabel
     {
-        public HyperLinkEdit() => Properties = new RepositoryItem(this);
+        public HyperLinkEdit()
+        {
+            Properties = new RepositoryItem(this);
+            AutoSize = true;
+        }
 
         public RepositoryItem Properties { get; }
 
