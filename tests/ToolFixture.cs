@@ -25,7 +25,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
     {
         public const string User = "tester", Password = "pa55";
 
-        private readonly Process _service;
+        private Process _service;
         private readonly Thread _ui;
 
         public ToolFixture()
@@ -47,6 +47,20 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
 
         /// <summary>The page the window opened on.</summary>
         public Control StartPage { get; }
+
+        /// <summary>Stops the service for the length of the action, then starts it again.</summary>
+        public void WithoutService(Action action)
+        {
+            StopService(_service);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                _service = StartService();
+            }
+        }
 
         public static Process StartService()
         {
@@ -103,7 +117,9 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
         {
             Form box = null;
             WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name.Contains("MessageBox"))) != null, false);
-            var text = (string)box.Invoke(new Func<string>(() => string.Join(" ", box.Controls.Cast<Control>().Select(control => control.Text))));
+            // mono's message box draws its text itself and keeps it in a field of its own
+            var text = string.Join(" ", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Where(field => field.FieldType == typeof(string)).Select(field => field.GetValue(box)));
             box.Invoke(new Action(box.Close));
             return text;
         }

@@ -28,7 +28,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
                     using (PELDEBEX.Utils.Common.TimedLock.Lock(_lock))
                     {
                         if (object.ReferenceEquals(_dao, null))
-                            _dao = (IOfflineSyncScheduleDao)(Activator.GetObject(typeof(IOfflineSyncScheduleDao), "Offline.Sync.OfflineSyncScheduleDao"));
+                            _dao = (IOfflineSyncScheduleDao)(Activator.GetObject(typeof(IOfflineSyncScheduleDao), "tcp://localhost:60002/Offline.Sync.OfflineSyncScheduleDao"));
                     }
                     return _dao;
                 }

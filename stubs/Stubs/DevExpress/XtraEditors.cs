@@ -323,15 +323,22 @@ namespace DevExpress.XtraEditors
         internal void ShowItems()
         {
             Controls.Clear();
-            var width = Math.Max(1, Width / Math.Max(1, Properties.Items.Count));
             for (var i = 0; i < Properties.Items.Count; i++)
             {
                 var index = i;
-                var button = new RadioButton { Text = Properties.Items[i].Description, Location = new Point(i * width, 0), Size = new Size(width, Height) };
+                var button = new RadioButton { Text = Properties.Items[i].Description };
                 button.Click += (sender, e) => SelectedIndex = index;
                 Controls.Add(button);
             }
             ShowSelection();
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            var width = Width / Math.Max(1, Controls.Count);
+            for (var i = 0; i < Controls.Count; i++)
+                Controls[i].SetBounds(i * width, 0, width, Height);
         }
 
         private void ShowSelection()
