@@ -32,7 +32,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
         {
             ServiceFolder = AppDomain.CurrentDomain.BaseDirectory;
             _service = StartService();
-            _ui = new Thread(() => typeof(Program).GetMethod("Main").Invoke(null, null)) { IsBackground = true };
+            _ui = new Thread(Program.Main) { IsBackground = true };
             _ui.SetApartmentState(ApartmentState.STA);
             _ui.Start();
             WaitFor(() => Application.OpenForms.OfType<FrmMain>().Any(), false);
@@ -62,7 +62,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
             }
         }
 
-        public static Process StartService()
+        private static Process StartService()
         {
             var service = Process.Start(new ProcessStartInfo("mono", $"OfflineSyncService.exe {User}:{Password}")
             {
@@ -84,7 +84,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
                 }
         }
 
-        public static void StopService(Process service)
+        private static void StopService(Process service)
         {
             service.Kill();
             service.WaitForExit();

@@ -13,13 +13,13 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { Simple, HotFlat, NoBorder }
 
-    public enum ButtonPredefines { Ellipsis, Combo }
+    public enum ButtonPredefines { Combo }
 
+    /// <summary>An editor's drop-down or spin button: the WinForms pickers draw their own.</summary>
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
-        public EditorButton(ButtonPredefines kind) => Kind = kind;
-        public ButtonPredefines Kind { get; }
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class RadioGroupItem
