@@ -1,5 +1,7 @@
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using PELDEBEX.Utils.Common;
@@ -38,6 +40,51 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
 
             Assert.True(ui.Join(10000));
             Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void SecondStart_ExitsWhileOneRuns()
+        {
+            // the check at start looks for the program's process name: mono runs under it from a copy named so
+            var runtime = Path.Combine(_tool.ServiceFolder, "Sync.Offline.Tool");
+            File.Copy(Process.GetCurrentProcess().MainModule.FileName, runtime, true);
+            var firstLog = new StringBuilder();
+            var first = StartProgram(runtime, firstLog);
+            try
+            {
+                _tool.WaitFor(() => Read(firstLog).Contains("Application start"), false);
+
+                var secondLog = new StringBuilder();
+                var second = StartProgram(runtime, secondLog);
+                Assert.True(second.WaitForExit(10000));
+                second.WaitForExit();
+                Assert.Equal(0, second.ExitCode);
+                Assert.DoesNotContain("Application start", Read(secondLog));
+                Assert.False(first.HasExited);
+            }
+            finally
+            {
+                first.Kill();
+                first.WaitForExit();
+            }
+        }
+
+        private static Process StartProgram(string runtime, StringBuilder log)
+        {
+            var program = Process.Start(new ProcessStartInfo(runtime, "Sync.Offline.Tool.exe")
+            {
+                WorkingDirectory = Path.GetDirectoryName(runtime),
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            program.OutputDataReceived += (sender, e) => { lock (log) log.AppendLine(e.Data); };
+            program.BeginOutputReadLine();
+            return program;
+        }
+
+        private static string Read(StringBuilder log)
+        {
+            lock (log) return log.ToString();
         }
     }
 }
