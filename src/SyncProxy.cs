@@ -272,7 +272,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
     {
       try
       {
-        IUserDB userDb = (IUserDB) Activator.GetObject(typeof (IOfflineSyncProcess), string.Format("gsync://{0}:{1}/userDB.rem", (object)ip, (object)port));
+        IUserDB userDb = (IUserDB) Activator.GetObject(typeof (IUserDB), string.Format("gsync://{0}:{1}/userDB.rem", (object)ip, (object)port));
         UserShort userShort = userDb.UserFromEmailAddressPassword(username, password);
         if (userShort == null)
           return Guid.Empty;

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using PELDEBEX.Utils.Common;
@@ -58,6 +60,8 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
             Assert.Equal(("127.0.0.1", 60002, ToolFixture.User, true), (saved.DestServerIP, saved.DestServerTcpPort, saved.Username, saved.IsOfflineServer));
             Assert.NotEqual(ToolFixture.Password, saved.Password);
             Assert.Equal(ToolFixture.Password, Encryption.DecryptRegistry(saved.Password));
+            // under this machine's data protection key, not a key that every copy of the program holds
+            Assert.Equal(ToolFixture.Password, Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved.Password), null, DataProtectionScope.LocalMachine)));
             var restarted = RestartedTool.Load();
             Assert.Equal(new[] { "127.0.0.1", "60002", ToolFixture.User, saved.Password }, restarted.Take(4));
         }

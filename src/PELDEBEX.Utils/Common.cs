@@ -52,37 +52,15 @@ namespace PELDEBEX.Utils.Common
     }
 
     /// <summary>
-    /// Reversible encryption of the secrets kept in settings files (AES, Base64 text).
+    /// Reversible encryption of the secrets kept in settings files (this machine's data protection key, Base64 text).
     /// </summary>
     public static class Encryption
     {
-        private static readonly byte[] Key = SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes("PELDEBEX.Utils.Common.Encryption.Registry"));
+        public static string EncryptRegistry(string text) =>
+            Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(text ?? ""), null, DataProtectionScope.LocalMachine));
 
-        public static string EncryptRegistry(string text)
-        {
-            using (var aes = Aes.Create())
-            using (var encryptor = aes.CreateEncryptor(Key, aes.IV))
-            {
-                var plain = Encoding.UTF8.GetBytes(text ?? "");
-                var cipher = encryptor.TransformFinalBlock(plain, 0, plain.Length);
-                var result = new byte[aes.IV.Length + cipher.Length];
-                aes.IV.CopyTo(result, 0);
-                cipher.CopyTo(result, aes.IV.Length);
-                return Convert.ToBase64String(result);
-            }
-        }
-
-        public static string DecryptRegistry(string text)
-        {
-            var data = Convert.FromBase64String(text);
-            using (var aes = Aes.Create())
-            {
-                var iv = new byte[aes.BlockSize / 8];
-                Array.Copy(data, iv, iv.Length);
-                using (var decryptor = aes.CreateDecryptor(Key, iv))
-                    return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(data, iv.Length, data.Length - iv.Length));
-            }
-        }
+        public static string DecryptRegistry(string text) =>
+            Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(text), null, DataProtectionScope.LocalMachine));
     }
 
     /// <summary>

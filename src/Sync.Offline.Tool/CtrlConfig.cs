@@ -185,7 +185,8 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
 
         private void SaveConfig()
         {
-            TestConfig();
+            if (m_cmdTest.Enabled)
+                TestConfig();
 
             int port;
             Guid userId;
