@@ -41,11 +41,11 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
             Assert.True(_tool.Ui(() => _tool.Find<Control>("BtnTestConnection").Enabled && _tool.Find<Control>("BtnSave").Enabled));
 
             _tool.Click("BtnTestConnection");
-            Assert.Equal(Lang.All.TPath1ConnectionVerifyFail, Result);
+            Assert.Equal(Lang.All.ConnectionVerifyFail, Result);
 
             _tool.Ui(() => _tool.Find<Control>("TxtPassword").Text = ToolFixture.Password);
             _tool.Click("BtnTestConnection");
-            Assert.Equal(Lang.All.TPath1ConnectionVerifySuccess, Result);
+            Assert.Equal(Lang.All.ConnectionVerifySuccess, Result);
         }
 
         [Fact]
@@ -55,7 +55,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
 
             _tool.Click("BtnSave");
 
-            Assert.Equal(Lang.All.BtnSaveFinish2, Result);
+            Assert.Equal(Lang.All.BtnSaveFinish, Result);
             var saved = XmlDataClass.FromXmlFile<OfflineSyncConfig>(ConfigFile);
             Assert.Equal(("127.0.0.1", 60002, ToolFixture.User, true), (saved.DestServerIP, saved.DestServerTcpPort, saved.Username, saved.IsOfflineServer));
             Assert.NotEqual(ToolFixture.Password, saved.Password);

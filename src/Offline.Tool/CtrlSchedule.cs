@@ -13,7 +13,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
 
         private IScheduleTask<OfflineSyncConfiguration> _scheduleTask;
 
-        private static readonly ILogger _logger = PELDEBEX.Utils.Common.AppLogger.CreateLogger((System.Reflection.MethodBase.GetCurrentMethod()?.DeclaringType));
+        private static readonly ILogger _logger = PELDEBEX.Utils.Common.AppLogger.CreateLogger(System.Reflection.MethodBase.GetCurrentMethod()?.DeclaringType);
 
         private IOfflineSyncScheduleDao _dao;
 
@@ -28,7 +28,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
                     using (PELDEBEX.Utils.Common.TimedLock.Lock(_lock))
                     {
                         if (object.ReferenceEquals(_dao, null))
-                            _dao = (IOfflineSyncScheduleDao)(Activator.GetObject(typeof(IOfflineSyncScheduleDao), "tcp://localhost:60002/Offline.Sync.OfflineSyncScheduleDao"));
+                            _dao = (IOfflineSyncScheduleDao)Activator.GetObject(typeof(IOfflineSyncScheduleDao), "tcp://localhost:60002/Offline.Sync.OfflineSyncScheduleDao");
                     }
                     return _dao;
                 }
@@ -94,8 +94,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             else
                 _panelConfig.Enabled = true;
 
-            _ctrlScheduleConfig.LoadData((ScheduleType)(_rgType.SelectedIndex));
-            return;
+            _ctrlScheduleConfig.LoadData((ScheduleType)_rgType.SelectedIndex);
         }
 
         public void LoadData()
@@ -125,7 +124,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
 
             if (!object.ReferenceEquals(schedule, null))
             {
-                _rgType.SelectedIndex = (Int32)schedule.Type;
+                _rgType.SelectedIndex = (int)schedule.Type;
                 _ctrlScheduleConfig.LoadData(schedule);
             }
         }

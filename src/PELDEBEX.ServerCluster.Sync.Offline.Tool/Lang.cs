@@ -9,10 +9,10 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         {
             public const string ProgramContentLoadFail = "Failed to load config page!";
             public const string MessageBoxError = "Load Failed";
-            public const string TPath1ConnectionVerifySuccess = "Authentication successful!";
-            public const string TPath1ConnectionVerifyFail = "Failed to authenticate username and password!";
+            public const string ConnectionVerifySuccess = "Authentication successful!";
+            public const string ConnectionVerifyFail = "Failed to authenticate username and password!";
             public const string DestServerTcpPortMustBeNumber = "The server sync port must be a number!";
-            public const string BtnSaveFinish2 = "Saved!";
+            public const string BtnSaveFinish = "Saved!";
             public const string BtnSaveFailed = "Failed to save!";
         }
     }

@@ -56,7 +56,5 @@ namespace StringResources
         };
 
         public static string GetString(int id) => Strings[id];
-
-        public static string AARoGHAB0X(int id) => GetString(id);
     }
 }

@@ -16,7 +16,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
 
         private static SyncProxy _instance;
 
-        Thread _logThread;
+        Thread _initThread;
         Thread _progressThread;
         NewMessagesDelegate _newMessages;
         public static SyncProxy Instance =>
@@ -76,10 +76,10 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         public void Init()
         {
             //放入线程中，防止阻塞
-            this._logThread = new Thread(new ThreadStart(InitInternal));
-            this._logThread.Name = "inti offline sync thread";
-            this._logThread.IsBackground = true;
-            this._logThread.Start();
+            this._initThread = new Thread(new ThreadStart(InitInternal));
+            this._initThread.Name = "inti offline sync thread";
+            this._initThread.IsBackground = true;
+            this._initThread.Start();
         }
 
         string cfgfile;
@@ -120,12 +120,12 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
                 }
 
                 //启动IOSyncProcessing中的SyncProxy
-                IProxySyncSvr = (IOfflineSyncProcess)Activator.GetObject(typeof(IOfflineSyncProcess), "tcp://localhost:60002/offlinesync/tcp/toolproxy");
+                _syncProcess = (IOfflineSyncProcess)Activator.GetObject(typeof(IOfflineSyncProcess), "tcp://localhost:60002/offlinesync/tcp/toolproxy");
 
                 OnNewMessages("成功链接本地同步模块代理！");
 
                 //开启线程，把同步服务中的進度詳情顯示在client中
-                this._progressThread = new Thread(new ThreadStart(InitInternal2));
+                this._progressThread = new Thread(new ThreadStart(WatchProgress));
                 this._progressThread.Name = "Getting offline sync log messages thread";
                 this._progressThread.IsBackground = true;
                 this._progressThread.Start();
@@ -142,14 +142,13 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
 
         }
 
-        private void InitInternal2()
+        private void WatchProgress()
         {
             while (true)
             {
                 try
                 {
-                    var o = IProxySyncSvr.SyncProgress;
-                    OnNewProgress(o);
+                    OnNewProgress(_syncProcess.SyncProgress);
                 }
                 catch (Exception ex)
                 {
@@ -166,10 +165,10 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         {
             try
             {
-                if (IProxySyncSvr != null)
+                if (_syncProcess != null)
                 {
                     OnNewMessages("启动离线数据同步");
-                    IProxySyncSvr.StartSync();
+                    _syncProcess.StartSync();
                 }
             }
             catch (Exception ex)
@@ -181,10 +180,10 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         {
             try
             {
-                if (IProxySyncSvr != null)
+                if (_syncProcess != null)
                 {
                     OnNewMessages("暂停离线数据同步");
-                    IProxySyncSvr.StopSync();
+                    _syncProcess.StopSync();
                 }
             }
             catch (Exception ex)
@@ -193,7 +192,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             }
         }
 
-        IOfflineSyncProcess IProxySyncSvr;
+        IOfflineSyncProcess _syncProcess;
 
         public bool VerifyUser(string ip, string port, string username, string password, bool isSyncAllUsers)
         {

@@ -61,7 +61,7 @@ public class FrmMain : XtraForm
     private void InitEvents()
     {
         Load += FrmMain_Load;
-        cbtSetting.CheckedChanged += CbtCheck_CheckedChanged;
+        cbtSetting.CheckedChanged += CbtSetting_CheckedChanged;
         cbtStatus.CheckedChanged += CbtStatus_CheckedChanged;
         cbtLog.CheckedChanged += CbtLog_CheckedChanged;
         cbtSchedule.CheckedChanged += CbtSchedule_CheckedChanged;
@@ -83,7 +83,7 @@ public class FrmMain : XtraForm
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    private void CbtCheck_CheckedChanged(object sender, EventArgs e)
+    private void CbtSetting_CheckedChanged(object sender, EventArgs e)
     {
         if (_supressStateChangedEvent)
             return;

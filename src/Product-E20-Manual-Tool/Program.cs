@@ -6,14 +6,12 @@ using System.Threading;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using Microsoft.Extensions.Logging;
-using static System.Convert;
 using PELDEBEX.Utils.Common;
 using PELDEBEX.Utils.Configuration;
 using PELDEBEX.Utils.LogProvider;
 using PELDEBEX.ServerCluster.Sync.Offline.Tool.Properties;
 using Environment = System.Environment;
 using PELDEBEX.Library.WindowsAPI;
-using Label = System.String;
 
 namespace PELDEBEX.ServerCluster.Sync.Offline.Tool;
 

@@ -70,9 +70,9 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         /// <summary>
         /// View 上のすべてのログ情報をクリアする
         /// </summary>
-        /// <param name="e">イベントの送信元</param>
-        /// <param name="o">イベント引数 <see cref="EventArgs"/></param>
-        private void OnClearLog(object e, EventArgs o)
+        /// <param name="sender">イベントの送信元</param>
+        /// <param name="e">イベント引数 <see cref="EventArgs"/></param>
+        private void OnClearLog(object sender, EventArgs e)
         {
             _outputHistory.ResetText();
             _outputBuffer.Clear();
@@ -81,9 +81,9 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         /// <summary>
         /// ロード時に、ログ処理を設定する
         /// </summary>
-        /// <param name="e">イベントの送信元</param>
-        /// <param name="o">イベント引数 <see cref="EventArgs"/></param>
-        private void OnLoaded(object e, EventArgs o)
+        /// <param name="sender">イベントの送信元</param>
+        /// <param name="e">イベント引数 <see cref="EventArgs"/></param>
+        private void OnLoaded(object sender, EventArgs e)
         {
             _startSync.Focus();
 
@@ -107,9 +107,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
                 if (_forwardMessage is null)
                     _forwardMessage = UpdateLog;
 
-                var del = _forwardMessage;
-                object[] objs = {e};
-                BeginInvoke(del, objs);
+                BeginInvoke(_forwardMessage, new object[] {e});
             }
             else
             {
@@ -123,7 +121,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         /// <param name="e">出力するラインリスト</param>
         private void UpdateLog(string[] e)
         {
-            foreach (var stExplain in e)
+            foreach (var message in e)
             {
                 if (_outputLineCount >= 100)
                 {
@@ -132,7 +130,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
                 }
 
                 var now = DateTime.Now;
-                _outputBuffer.AppendLine($"{now.ToShortDateString()} {now.ToLongTimeString()} {stExplain}");
+                _outputBuffer.AppendLine($"{now.ToShortDateString()} {now.ToLongTimeString()} {message}");
                 _outputLineCount++;
             }
 
@@ -151,9 +149,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
                 if (_forwardProgress is null)
                     _forwardProgress = UpdateProgress;
 
-                var del = _forwardProgress;
-                object[] objs = {e};
-                BeginInvoke(del, objs);
+                BeginInvoke(_forwardProgress, e);
             }
             else
             {
@@ -174,10 +170,10 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             _progressStatus.Visible = !isIdle && !e.Done;
 
             _progressStatus.Properties.Maximum = e.Total == 0 ? 1 : e.Total;
-            _progressStatus.EditValue = e.Current == 0 ? 0 : e.Current;
+            _progressStatus.EditValue = e.Current;
 
             _lblProgressText.Visible = !isIdle && !e.Done;
-            _lblProgressText.Text = $@"{(e.Current == 0 ? 0 : e.Current)} / {(e.Total == 0 ? 0 : e.Total)} 個完了，経過時間：{Format.FormatDuration(DateTime.UtcNow.Subtract(e.StartTime))}";
+            _lblProgressText.Text = $@"{e.Current} / {e.Total} 個完了，経過時間：{Format.FormatDuration(DateTime.UtcNow.Subtract(e.StartTime))}";
             
             _lblSummary.Visible = e.Done;
             _lblSummary.Text = $@"{e.Total} 個の要素を同期完了，実行時間：{e.StartTime.ToLocalTime().ToShortTimeString()} ～ {e.EndTime.ToLocalTime().ToShortTimeString()} 、経過時間：{Format.FormatDuration(e.EndTime.Subtract(e.StartTime))}";
@@ -186,7 +182,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
                 UpdateLog(e.Message.ToArray());
         }
 
-        private void OnStart(object e, EventArgs o)
+        private void OnStart(object sender, EventArgs e)
         {
             _stopSync.Enabled = _startSync.Enabled = false;
             _progressStatus.Properties.Maximum = 1;
@@ -196,7 +192,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             SyncProxy.Instance.StartSync();
         }
 
-        private void OnStop(object e, EventArgs o)
+        private void OnStop(object sender, EventArgs e)
         {
             _stopSync.Enabled = _startSync.Enabled = false;
 
@@ -236,7 +232,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             _outputHistory.Dock = DockStyle.Fill;
             _outputHistory.EditValue = "";
             _outputHistory.Location = new Point(3, 120);
-            _outputHistory.Name = StringResources.ResourceStrings.AARoGHAB0X(6626);
+            _outputHistory.Name = StringResources.ResourceStrings.GetString(6626);
             _outputHistory.Properties.Appearance.BackColor = SystemColors.Window;
             _outputHistory.Properties.Appearance.Options.UseBackColor = true;
             _outputHistory.Properties.BorderStyle = BorderStyles.HotFlat;
@@ -251,7 +247,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             _layoutPanel.SetColumnSpan(_progressStatus, 2);
             _progressStatus.Dock = DockStyle.Fill;
             _progressStatus.Location = new Point(3, 45);
-            _progressStatus.Name = StringResources.ResourceStrings.AARoGHAB0X(6646);
+            _progressStatus.Name = StringResources.ResourceStrings.GetString(6646);
             _progressStatus.Properties.BorderStyle = BorderStyles.HotFlat;
             _progressStatus.Properties.Maximum = 1;
             _progressStatus.Properties.ShowTitle = true;
@@ -262,20 +258,20 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             // 
             _stopSync.Image = Resources.Stop;
             _stopSync.Location = new Point(267, 3);
-            _stopSync.Name = StringResources.ResourceStrings.AARoGHAB0X(6690);
+            _stopSync.Name = StringResources.ResourceStrings.GetString(6690);
             _stopSync.Size = new Size(112, 24);
             _stopSync.TabIndex = 1;
-            _stopSync.Text = StringResources.ResourceStrings.AARoGHAB0X(6712);
+            _stopSync.Text = StringResources.ResourceStrings.GetString(6712);
             // 
             // _startSync
             // 
             _startSync.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             _startSync.Image = Resources.Play;
             _startSync.Location = new Point(149, 3);
-            _startSync.Name = StringResources.ResourceStrings.AARoGHAB0X(6734);
+            _startSync.Name = StringResources.ResourceStrings.GetString(6734);
             _startSync.Size = new Size(112, 24);
             _startSync.TabIndex = 0;
-            _startSync.Text = StringResources.ResourceStrings.AARoGHAB0X(6758);
+            _startSync.Text = StringResources.ResourceStrings.GetString(6758);
             // 
             // _layoutPanel
             // 
@@ -290,7 +286,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             _layoutPanel.Controls.Add(_lblProgressText, 0, 3);
             _layoutPanel.Controls.Add(_lblSummary, 0, 4);
             _layoutPanel.Location = new Point(56, 33);
-            _layoutPanel.Name = StringResources.ResourceStrings.AARoGHAB0X(1576);
+            _layoutPanel.Name = StringResources.ResourceStrings.GetString(1576);
             _layoutPanel.RowCount = 6;
             _layoutPanel.RowStyles.Add(new RowStyle());
             _layoutPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 12F));
@@ -304,13 +300,13 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             // _lblProgressText
             // 
             _lblProgressText.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            _lblProgressText.Appearance.Font = new Font(StringResources.ResourceStrings.AARoGHAB0X(2180), 8.25F, FontStyle.Bold);
+            _lblProgressText.Appearance.Font = new Font(StringResources.ResourceStrings.GetString(2180), 8.25F, FontStyle.Bold);
             _lblProgressText.Appearance.ForeColor = Color.Red;
             _lblProgressText.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
             _lblProgressText.AutoSizeMode = LabelAutoSizeMode.None;
             _layoutPanel.SetColumnSpan(_lblProgressText, 2);
             _lblProgressText.Location = new Point(3, 69);
-            _lblProgressText.Name = StringResources.ResourceStrings.AARoGHAB0X(6782);
+            _lblProgressText.Name = StringResources.ResourceStrings.GetString(6782);
             _lblProgressText.Size = new Size(522, 13);
             _lblProgressText.TabIndex = 4;
             _lblProgressText.Text = @"同期 は 開始する前";
@@ -318,23 +314,23 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             // _lblSummary
             // 
             _lblSummary.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            _lblSummary.Appearance.Font = new Font(StringResources.ResourceStrings.AARoGHAB0X(2180), 8.25F, FontStyle.Bold);
+            _lblSummary.Appearance.Font = new Font(StringResources.ResourceStrings.GetString(2180), 8.25F, FontStyle.Bold);
             _lblSummary.Appearance.ForeColor = Color.Green;
             _lblSummary.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
             _lblSummary.AutoSizeMode = LabelAutoSizeMode.None;
             _layoutPanel.SetColumnSpan(_lblSummary, 2);
             _lblSummary.Location = new Point(3, 88);
-            _lblSummary.Name = StringResources.ResourceStrings.AARoGHAB0X(6812);
+            _lblSummary.Name = StringResources.ResourceStrings.GetString(6812);
             _lblSummary.Size = new Size(522, 26);
             _lblSummary.TabIndex = 6;
-            _lblSummary.Text = StringResources.ResourceStrings.AARoGHAB0X(6840);
+            _lblSummary.Text = StringResources.ResourceStrings.GetString(6840);
             // 
             // _clearHistory
             // 
             _clearHistory.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            _clearHistory.EditValue = StringResources.ResourceStrings.AARoGHAB0X(7036);
+            _clearHistory.EditValue = StringResources.ResourceStrings.GetString(7036);
             _clearHistory.Location = new Point(506, 456);
-            _clearHistory.Name = StringResources.ResourceStrings.AARoGHAB0X(7058);
+            _clearHistory.Name = StringResources.ResourceStrings.GetString(7058);
             _clearHistory.Properties.Appearance.Options.UseTextOptions = true;
             _clearHistory.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
             _clearHistory.Properties.BorderStyle = BorderStyles.NoBorder;
@@ -349,7 +345,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             AutoScaleMode = AutoScaleMode.Font;
             Controls.Add(_clearHistory);
             Controls.Add(_layoutPanel);
-            Name = StringResources.ResourceStrings.AARoGHAB0X(7082);
+            Name = StringResources.ResourceStrings.GetString(7082);
             Size = new Size(641, 488);
             ((ISupportInitialize)_outputHistory.Properties).EndInit();
             ((ISupportInitialize)_progressStatus.Properties).EndInit();

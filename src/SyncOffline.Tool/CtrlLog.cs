@@ -12,16 +12,16 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
 {
     public class CtrlLog : XtraUserControl
     {
-        readonly string fileDefLogPath;
+        readonly string logPath;
 
         public CtrlLog()
         {
-            var winDirLogLocation = new WindowsInstaller().GetWindowsServicePath("离线服-数据同步服务");
-            fileDefLogPath = Path.GetFullPath(Path.Combine(winDirLogLocation, "Sync\\Server", "log"));
+            var servicePath = new WindowsInstaller().GetWindowsServicePath("离线服-数据同步服务");
+            logPath = Path.GetFullPath(Path.Combine(servicePath, "Sync\\Server", "log"));
 
-            if (!Directory.Exists(fileDefLogPath))
+            if (!Directory.Exists(logPath))
             {
-                Directory.CreateDirectory(fileDefLogPath);
+                Directory.CreateDirectory(logPath);
             }
 
             InitializeComponent();
@@ -43,7 +43,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
 
         public void RefreshData()
         {
-            fileView.SetCurrentPath(fileDefLogPath);
+            fileView.SetCurrentPath(logPath);
         }
 
         protected override void Dispose(bool disposing)

@@ -48,7 +48,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         /// <summary>
         /// 事件處理：表單初始化
         /// </summary>
-        private void _PageLoad(object e, System.EventArgs o)
+        private void _PageLoad(object sender, System.EventArgs e)
         {
             _LoadParameters();
             // 不要讓 ChkOfflineSystem 控制項獲得焦點（避開畫面初始化檢查勾選控制項）
@@ -57,8 +57,8 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
 
         /// <summary>
         /// 事件處理：專案參數程序—專案發生異動 > 將目前設定狀態改為儲存模式
-        /// </summary>/
-        private void _ValueChanged(object e, System.EventArgs o)
+        /// </summary>
+        private void _ValueChanged(object sender, System.EventArgs e)
         {
             if (this._IsEnterFromEvent) return;
             this._OnParameterChanged();
@@ -67,15 +67,15 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         /// <summary>
         /// 事件處理：專案參數程序—測試連線按下 > 測試連線後，以驗證是否可成功連線到目標主機
         /// </summary>
-        private void _BtnTestConnection_Click(object e, EventArgs o)
+        private void _BtnTestConnection_Click(object sender, EventArgs e)
         {
             this._TestConnection();
         }
 
         /// <summary>
         /// 事件處理：專案參數程序—儲存設定按下 > 將目前的驗證結果寫入到註冊機碼
-        /// </summary>/
-        private void _BtnSave_Click(object e, EventArgs o)
+        /// </summary>
+        private void _BtnSave_Click(object sender, EventArgs e)
         {
             this._SaveConfig();
         }
@@ -83,28 +83,28 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         /// <summary>
         /// 事件處理：專案參數程序—同步使用者授權資料表勾選異動 > 將目前設定狀態改為儲存模式
         /// </summary>
-        private void _ChkSyncUserLicenseTable_CheckedChanged(object e, EventArgs o)
+        private void _ChkSyncUserLicenseTable_CheckedChanged(object sender, EventArgs e)
         {
             if (this._IsEnterFromEvent) return;
-            _ValueChanged(e, o);
+            _ValueChanged(sender, e);
         }
 
         /// <summary>
         /// 事件處理：專案參數程序—離線系統勾選異動 > 將目前設定狀態改為儲存模式
         /// </summary>
-        private void _ChkOfflineSystem_CheckedChanged(object e, EventArgs o)
+        private void _ChkOfflineSystem_CheckedChanged(object sender, EventArgs e)
         {
             if (this._IsEnterFromEvent) return;
-            this._ValueChanged(e, o);
+            this._ValueChanged(sender, e);
         }
 
         /// <summary>
         /// 事件處理：專案參數程序—同步所有使用者勾選異動 > 將目前設定狀態改為儲存模式
         /// </summary>
-        private void _ChkSyncAllUsers_CheckedChanged(object e, EventArgs o)
+        private void _ChkSyncAllUsers_CheckedChanged(object sender, EventArgs e)
         {
             if (this._IsEnterFromEvent) return;
-            this._ValueChanged(e, o);
+            this._ValueChanged(sender, e);
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             }
             catch (Exception ex)
             {
-                _logger.LogError(ex, Lang.All.ProgramContentLoadFail, Array.Empty<object>());
+                _logger.LogError(ex, Lang.All.ProgramContentLoadFail);
                 XtraMessageBox.Show(owner: this, text: Lang.All.ProgramContentLoadFail, caption: Lang.All.MessageBoxError, buttons: MessageBoxButtons.OK, icon: MessageBoxIcon.Error);
             }
             finally
@@ -176,13 +176,13 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
             {
                 this.BtnTestConnection.Enabled = false;
                 this.BtnSave.Enabled = true;
-                this.LblResult.Text = Lang.All.TPath1ConnectionVerifySuccess;
+                this.LblResult.Text = Lang.All.ConnectionVerifySuccess;
             }
             else
             {
                 this.BtnTestConnection.Enabled = true;
                 this.BtnSave.Enabled = false;
-                this.LblResult.Text = Lang.All.TPath1ConnectionVerifyFail;
+                this.LblResult.Text = Lang.All.ConnectionVerifyFail;
             }
         }
 
@@ -191,10 +191,10 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         /// </summary>
         private void _SaveConfig()
         {
-            int val;
+            int port;
             try
             {
-                val = Convert.ToInt32(this.TxtDestTcpPort.Text);
+                port = Convert.ToInt32(this.TxtDestTcpPort.Text);
             }
             catch
             {
@@ -205,13 +205,13 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
 
             bool success = SyncProxy.Instance.SaveConfig(
                 this.TxtDestIP.Text,
-                val,
+                port,
                 this.ChkSyncAllUsers.Checked,
                 this.ChkSyncUserLicenseTable.Checked,
                 this.ChkOfflineSystem.Checked,
                 this.TxtUsername.Text,
                 this.TxtPassword.Text);
-            this.LblResult.Text = success ? Lang.All.BtnSaveFinish2 : Lang.All.BtnSaveFailed;
+            this.LblResult.Text = success ? Lang.All.BtnSaveFinish : Lang.All.BtnSaveFailed;
             this.BtnSave.Enabled = !success;
         }
 
