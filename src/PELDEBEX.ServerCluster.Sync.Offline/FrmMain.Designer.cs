@@ -35,7 +35,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
             this.m_pnlContent = new DevExpress.XtraEditors.PanelControl();
             this.m_pnlMenu = new DevExpress.XtraEditors.PanelControl();
             this.m_chkLog = new DevExpress.XtraEditors.CheckButton();
-            this.m_chkExit = new DevExpress.XtraEditors.SimpleButton();
+            this.m_cmdExit = new DevExpress.XtraEditors.SimpleButton();
             this.m_chkStatus = new DevExpress.XtraEditors.CheckButton();
             this.m_chkConfig = new DevExpress.XtraEditors.CheckButton();
             this.m_splitterControl = new DevExpress.XtraEditors.SplitterControl();
@@ -94,7 +94,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
             this.m_pnlMenu.Appearance.Options.UseBackColor = true;
             this.m_pnlMenu.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.m_pnlMenu.Controls.Add(this.m_chkLog);
-            this.m_pnlMenu.Controls.Add(this.m_chkExit);
+            this.m_pnlMenu.Controls.Add(this.m_cmdExit);
             this.m_pnlMenu.Controls.Add(this.m_chkStatus);
             this.m_pnlMenu.Controls.Add(this.m_chkConfig);
             this.m_pnlMenu.Dock = System.Windows.Forms.DockStyle.Left;
@@ -116,18 +116,18 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
             this.m_chkLog.TabIndex = 2;
             this.m_chkLog.Text = "Sync &Logs";
             // 
-            // m_chkExit
+            // m_cmdExit
             // 
-            this.m_chkExit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.m_chkExit.Appearance.BackColor = System.Drawing.Color.White;
-            this.m_chkExit.Appearance.Options.UseBackColor = true;
-            this.m_chkExit.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.m_chkExit.Image = global::PELDEBEX.ServerCluster.Sync.Offline.Properties.Resources.exit;
-            this.m_chkExit.Location = new System.Drawing.Point(33, 458);
-            this.m_chkExit.Name = "m_chkExit";
-            this.m_chkExit.Size = new System.Drawing.Size(80, 33);
-            this.m_chkExit.TabIndex = 3;
-            this.m_chkExit.Text = "&Exit";
+            this.m_cmdExit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.m_cmdExit.Appearance.BackColor = System.Drawing.Color.White;
+            this.m_cmdExit.Appearance.Options.UseBackColor = true;
+            this.m_cmdExit.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.m_cmdExit.Image = global::PELDEBEX.ServerCluster.Sync.Offline.Properties.Resources.exit;
+            this.m_cmdExit.Location = new System.Drawing.Point(33, 458);
+            this.m_cmdExit.Name = "m_cmdExit";
+            this.m_cmdExit.Size = new System.Drawing.Size(80, 33);
+            this.m_cmdExit.TabIndex = 3;
+            this.m_cmdExit.Text = "&Exit";
             // 
             // m_chkStatus
             // 

@@ -19,7 +19,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
         private DevExpress.XtraEditors.PanelControl m_pnlMenu;
         private DevExpress.XtraEditors.CheckButton m_chkStatus;
         private DevExpress.XtraEditors.CheckButton m_chkConfig;
-        private DevExpress.XtraEditors.SimpleButton m_chkExit;
+        private DevExpress.XtraEditors.SimpleButton m_cmdExit;
         private DevExpress.XtraEditors.SplitterControl m_splitterControl;
         private CtrlConfig m_ctrlConfig;
         private CtrlStatus m_ctrlStatus;
@@ -70,7 +70,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
             this.m_chkConfig.CheckedChanged += new EventHandler(m_chkConfig_CheckedChanged);
             this.m_chkStatus.CheckedChanged += new EventHandler(m_chkStatus_CheckedChanged);
             this.m_chkLog.CheckedChanged += new EventHandler(m_chkLog_CheckedChanged);
-            this.m_chkExit.Click += new EventHandler(m_chkExit_Click);
+            this.m_cmdExit.Click += new EventHandler(m_cmdExit_Click);
         }
 
         /// <summary>
@@ -223,7 +223,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
         /// <summary>
         /// Exit button click handler.
         /// </summary>
-        private void m_chkExit_Click(object sender, EventArgs e)
+        private void m_cmdExit_Click(object sender, EventArgs e)
         {
             this.Close();
         }

@@ -47,7 +47,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
         do
         {
           comparand = messagesDelegate;
-          NewMessagesDelegate messagesDelegate2 = (NewMessagesDelegate) Delegate.Combine((Delegate) comparand, (Delegate) value);
+          NewMessagesDelegate messagesDelegate2 = (NewMessagesDelegate) Delegate.Combine(comparand, value);
           messagesDelegate = Interlocked.CompareExchange<NewMessagesDelegate>(ref this._newMessages, messagesDelegate2, comparand);
         }
         while (messagesDelegate != comparand);
@@ -59,7 +59,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
         do
         {
           comparand = messagesDelegate;
-          NewMessagesDelegate messagesDelegate2 = (NewMessagesDelegate) Delegate.Remove((Delegate) comparand, (Delegate) value);
+          NewMessagesDelegate messagesDelegate2 = (NewMessagesDelegate) Delegate.Remove(comparand, value);
           messagesDelegate = Interlocked.CompareExchange<NewMessagesDelegate>(ref this._newMessages, messagesDelegate2, comparand);
         }
         while (messagesDelegate != comparand);
@@ -69,7 +69,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
     private void OnNewMessages(params string[] messages)
     {
       foreach (string message in messages)
-        SyncProxy.m_logger.Info((object) message);
+        SyncProxy.m_logger.Info(message);
       if (this._newMessages == null)
         return;
       this._newMessages(messages);
@@ -84,7 +84,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
         do
         {
           comparand = progressDelegate;
-          NewProgressDelegate progressDelegate2 = (NewProgressDelegate) Delegate.Combine((Delegate) comparand, (Delegate) value);
+          NewProgressDelegate progressDelegate2 = (NewProgressDelegate) Delegate.Combine(comparand, value);
           progressDelegate = Interlocked.CompareExchange<NewProgressDelegate>(ref this._newProgressDelegate, progressDelegate2, comparand);
         }
         while (progressDelegate != comparand);
@@ -96,7 +96,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
         do
         {
           comparand = progressDelegate;
-          NewProgressDelegate progressDelegate2 = (NewProgressDelegate) Delegate.Remove((Delegate) comparand, (Delegate) value);
+          NewProgressDelegate progressDelegate2 = (NewProgressDelegate) Delegate.Remove(comparand, value);
           progressDelegate = Interlocked.CompareExchange<NewProgressDelegate>(ref this._newProgressDelegate, progressDelegate2, comparand);
         }
         while (progressDelegate != comparand);
@@ -131,7 +131,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
         do
         {
           comparand = eventHandler;
-          EventHandler eventHandler2 = (EventHandler) Delegate.Combine((Delegate) comparand, (Delegate) value);
+          EventHandler eventHandler2 = (EventHandler) Delegate.Combine(comparand, value);
           eventHandler = Interlocked.CompareExchange<EventHandler>(ref this._initCompleted, eventHandler2, comparand);
         }
         while (eventHandler != comparand);
@@ -143,7 +143,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
         do
         {
           comparand = eventHandler;
-          EventHandler eventHandler2 = (EventHandler) Delegate.Remove((Delegate) comparand, (Delegate) value);
+          EventHandler eventHandler2 = (EventHandler) Delegate.Remove(comparand, value);
           eventHandler = Interlocked.CompareExchange<EventHandler>(ref this._initCompleted, eventHandler2, comparand);
         }
         while (eventHandler != comparand);
@@ -212,7 +212,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
       finally
       {
         if (this._initCompleted != null)
-          this._initCompleted((object) this, (EventArgs) null);
+          this._initCompleted(this, null);
       }
     }
 
@@ -222,12 +222,11 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
       {
         try
         {
-          OfflineSyncProgress syncProgress = this.m_syncProcess.SyncProgress;
-          this.OnNewProgress(syncProgress);
+          this.OnNewProgress(this.m_syncProcess.SyncProgress);
         }
         catch (Exception ex)
         {
-          SyncProxy.m_logger.Error((object) "Failed to fetch server sync status!", ex);
+          SyncProxy.m_logger.Error("Failed to fetch server sync status!", ex);
         }
         finally
         {
@@ -272,7 +271,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
     {
       try
       {
-        IUserDB userDb = (IUserDB) Activator.GetObject(typeof (IUserDB), string.Format("gsync://{0}:{1}/userDB.rem", (object)ip, (object)port));
+        IUserDB userDb = (IUserDB) Activator.GetObject(typeof (IUserDB), string.Format("gsync://{0}:{1}/userDB.rem", ip, port));
         UserShort userShort = userDb.UserFromEmailAddressPassword(username, password);
         if (userShort == null)
           return Guid.Empty;
@@ -280,7 +279,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
       }
       catch (Exception ex)
       {
-        SyncProxy.m_logger.Error((object) "Failed to authenticate username and password!", ex);
+        SyncProxy.m_logger.Error("Failed to authenticate username and password!", ex);
         return Guid.Empty;
       }
     }
@@ -299,7 +298,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
       }
       catch (Exception ex)
       {
-        SyncProxy.m_logger.Error((object) "Failed to save sync config!", ex);
+        SyncProxy.m_logger.Error("Failed to save sync config!", ex);
         return false;
       }
     }
