@@ -89,7 +89,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
 
         private void _rgType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (_rgType.SelectedIndex == 0)
+            if (_rgType.SelectedIndex == (int)ScheduleType.None)
                 _panelConfig.Enabled = false;
             else
                 _panelConfig.Enabled = true;
