@@ -71,6 +71,8 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
                 _tool.Post(() => _tool.Find<Button>("cbtSchedule").PerformClick());
 
                 Assert.Contains("ConnectServerFail", _tool.CloseMessageBox());
+                // the program adds the page only once the box has returned
+                _tool.WaitFor(() => _tool.Form.Controls.Find("CtrlSchedule", true).Any());
                 Assert.False(_tool.Ui(() => _tool.Find<Control>("CtrlSchedule").Enabled));
             });
         }
