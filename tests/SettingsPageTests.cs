@@ -79,6 +79,18 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
         }
 
         [Fact]
+        public void Save_WithAnAccountTheServerRefuses_KeepsTheFailure_AndSavesNothing()
+        {
+            var before = File.ReadAllText(ConfigFile);
+            Enter("127.0.0.1", "60002", "wrong");
+
+            _tool.Click("BtnSave");
+
+            Assert.Equal(Lang.All.ConnectionVerifyFail, Result);
+            Assert.Equal(before, File.ReadAllText(ConfigFile));
+        }
+
+        [Fact]
         public void LoadedConfig_TakesTheDefaultTables()
         {
             var before = File.ReadAllText(ConfigFile);

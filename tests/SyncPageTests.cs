@@ -60,6 +60,26 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool.Tests
             var lines = History.Split('\n').Where(line => line.Trim().Length > 0).ToList();
             Assert.InRange(lines.Count, 1, 100);
             Assert.EndsWith("message 150", lines.Last().TrimEnd());
+
+            // Clear starts the count again: a hundred new lines all stay
+            _tool.Ui(() => ToolFixture.RaiseClick(_tool.Find<Control>("_clearHistory")));
+            _tool.Ui(() => updateLog.Invoke(_tool.Find<CtrlStatus>("CtrlStatus"), new object[] { messages.Take(100).ToArray() }));
+            Assert.Equal(100, History.Split('\n').Count(line => line.Trim().Length > 0));
+        }
+
+        [Fact]
+        public void AClosedSyncPage_NoLongerTakesTheMessages()
+        {
+            _tool.Ui(() =>
+            {
+                using (var window = new Form())
+                {
+                    window.Controls.Add(new CtrlStatus());
+                    window.Show();
+                }
+            });
+
+            Assert.Null(Record.Exception(() => SyncProxy.Instance.StopSync()));
         }
     }
 }

@@ -202,6 +202,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
                 return;
             }
             this._TestConnection();
+            if (this.ChkOfflineSystem.Checked && !this.BtnSave.Enabled) return;
 
             bool success = SyncProxy.Instance.SaveConfig(
                 this.TxtDestIP.Text,

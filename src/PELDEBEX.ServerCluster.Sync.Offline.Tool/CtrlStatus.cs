@@ -76,6 +76,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         {
             _outputHistory.ResetText();
             _outputBuffer.Clear();
+            _outputLineCount = 0;
         }
 
         /// <summary>
@@ -203,6 +204,11 @@ namespace PELDEBEX.ServerCluster.Sync.Offline.Tool
         #region designer
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                SyncProxy.Instance.NewMessages -= OnNewMessage;
+                SyncProxy.Instance.NewProgress -= OnNewProgress;
+            }
             if (disposing && components != null)
             {
                 components.Dispose();

@@ -187,6 +187,8 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
         {
             if (m_cmdTest.Enabled)
                 TestConfig();
+            if (!m_cmdSave.Enabled)
+                return;
 
             int port;
             Guid userId;

@@ -13,6 +13,11 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                SyncProxy.Instance.NewMessages -= Instance_NewMessages;
+                SyncProxy.Instance.NewProgress -= Instance_NewProgress;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

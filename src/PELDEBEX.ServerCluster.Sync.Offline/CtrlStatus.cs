@@ -53,6 +53,7 @@ namespace PELDEBEX.ServerCluster.Sync.Offline
         {
             m_txtLog.ResetText();
             m_sbLog.Clear();
+            m_lines = 0;
         }
 
         private void CtrlStatus_Load(object sender, EventArgs e)
